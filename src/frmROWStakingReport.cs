@@ -63,7 +63,9 @@ namespace ROWStakingReport
                 }
                 strInputFile = openFileDialog1.FileName;
 
+                chlCategories.Items.Clear();
                 chlPointTypesE.Items.Clear();
+                chlPointTypesN.Items.Clear();
 
                 // Each point's category and type are added only if no item with the same text is
                 // already in the matching list. A type starting with neither "Existing" nor "New"
@@ -166,9 +168,9 @@ namespace ROWStakingReport
                 return;
             }
 
+            short intPageLength = 0;
             if (strReportType == "ROW")
             {
-                short intPageLength;
                 // The page length is only checked for the paged report; short.TryParse also
                 // rejects text longer than a short can hold.
                 if (!short.TryParse(txtPageLength.Text, out intPageLength) || intPageLength <= 0)
@@ -239,8 +241,9 @@ namespace ROWStakingReport
                         return;
                     }
                 }
-                // The page length is passed even for CSV, where WriteReport does not use it.
-                WriteReport(saveFileDialog1.FileName, blnAppend, Convert.ToInt16(txtPageLength.Text), strReportType);
+                // The page length checked above is passed; for CSV it stays 0, and WriteReport does
+                // not use it.
+                WriteReport(saveFileDialog1.FileName, blnAppend, intPageLength, strReportType);
             }
         }
 
