@@ -22,14 +22,17 @@ namespace ROWStakingReport.Tests
             "P4, Utility, CL-MAIN, 12+34.56, -30, 1300, 2300, Existing Pole\n" +
             "P5, Misc, CL-MAIN, 12+00, 0, 1, 2, Marker\n";
 
-        readonly string strDir = Path.Combine(Path.GetTempPath(), "rsr-tests-" + Guid.NewGuid().ToString("N"));
+        // Mono's file dialogs remember the last folder used and fail to open when it is gone, so
+        // the tests' folder is emptied before each test but never removed.
+        readonly string strDir = Path.Combine(Path.GetTempPath(), "rsr-tests");
         readonly frmROWStakingReport frm = new frmROWStakingReport();
 
         public FormTests()
         {
+            if (Directory.Exists(strDir))
+                Directory.Delete(strDir, true);
             Directory.CreateDirectory(strDir);
-            // Mono's file dialogs start in the last folder used, which an earlier run may have
-            // deleted; they are pointed at this test's folder instead.
+            // An earlier run may have left the dialogs remembering a folder that is gone.
             Field<OpenFileDialog>("openFileDialog1").InitialDirectory = strDir;
             Field<SaveFileDialog>("saveFileDialog1").InitialDirectory = strDir;
         }
@@ -37,7 +40,6 @@ namespace ROWStakingReport.Tests
         public void Dispose()
         {
             frm.Dispose();
-            Directory.Delete(strDir, true);
         }
 
         string WriteFile(string strName, string strText)
