@@ -4,8 +4,8 @@
  * asks for a report or an export, the selected categories and types filter that list. The filtered
  * points are then sorted by region, station and offset and written either as a paged fixed-width
  * report or as comma-separated rows. The open handler must run first, since both writers read
- * PointList and derive the default output name from strInputFile. Once the file is written, the
- * form can open it in Notepad.
+ * PointList and derive the default output name from strInputFile; until it has, they ask for a
+ * file. Once the file is written, the form can open it in Notepad.
  */
 using System;
 using System.IO;
@@ -165,6 +165,13 @@ namespace ROWStakingReport
             if (!chkAllExisting.Checked && chlPointTypesE.CheckedItems.Count == 0 && !chkAllNew.Checked && chlPointTypesN.CheckedItems.Count == 0)
             {
                 MessageBox.Show("Please Select at Least One Existing or New Point Type", "Create Report");
+                return;
+            }
+            // Before a file has loaded there is no PointList to filter and no input name to build
+            // the output name from.
+            if (strInputFile == null)
+            {
+                MessageBox.Show("Please Open a ROW Point File", "Create Report");
                 return;
             }
 
@@ -597,10 +604,11 @@ namespace ROWStakingReport
 
                     if (strReportType == "ROW")
                     {
-                        // A page break happens when the count reaches the page length exactly.
+                        // A page break happens when the count reaches or passes the page length,
+                        // so a length of 10 or less, which the header alone fills, still breaks.
                         // With the default 48, page 1 holds 38 points (10 + 38) and each later
                         // page holds 44 (4 + 44).
-                        if (intLineCount == intPgLength)      /// User Selected Length //////
+                        if (intLineCount >= intPgLength)      /// User Selected Length //////
                         {
                             intPageNum++;
                             sWriter.Write("\f");        // form feed (forms the end of this report and the beginning of a new page)

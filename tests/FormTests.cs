@@ -197,8 +197,14 @@ namespace ROWStakingReport.Tests
         }
 
         [Fact]
-        public void Create_Report_asks_again_without_a_category_a_type_or_a_page_length()
+        public void Create_Report_asks_again_without_a_file_a_category_a_type_or_a_page_length()
         {
+            // Before any file is opened, the "all" boxes alone do not let a report start.
+            Field<CheckBox>("chkAllCategories").Checked = true;
+            Field<CheckBox>("chkAllExisting").Checked = true;
+            Assert.Equal(new[] { "Create Report" }, Menu("runToolStripMenuItem_Click", DialogResult.OK));
+            Field<CheckBox>("chkAllCategories").Checked = false;
+            Field<CheckBox>("chkAllExisting").Checked = false;
             Open(WriteFile("a.txt", PointsA));
             Assert.Equal(new[] { "Create Report" }, Menu("runToolStripMenuItem_Click", DialogResult.OK));
             Check("chlCategories", "Misc");
